@@ -11,7 +11,8 @@ using Annotations = App.ModelCore.Annotations;
 internal unsafe partial class Module1
 {
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
+	[DllImport("libstdc++.so.6", EntryPoint = "_ZdlPvm")]
+	[MethodImpl(MethodImplOptions.PreserveSig)]
 	internal static extern void* delete([In] void* A_0, [In] ulong A_1);
 
 	internal static std.Record64* Identity([In] std.Record64* _Arg) => _Arg;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Immutable;
 using GARTARO.C1.Common;
 using GARTARO.ModelCore;
 using System.Drawing;

@@ -47,6 +47,17 @@ namespace GARTARO.ModelCoreWrapper
             m_LccSideCar = null;
         }
 
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool HasLCC()
+        {
+            return m_LccSideCar != null;
+        }
+
+        public void SetLCC(McLCCProfile argProfile)
+        {
+            m_LccSideCar = argProfile;
+        }
+
         /// <summary>
         /// Attempt to get the color profile reference
         /// </summary>
@@ -60,6 +71,17 @@ namespace GARTARO.ModelCoreWrapper
         public void ResetICC()
         {
             m_IccSideCar = null;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool HasICC()
+        {
+            return m_IccSideCar != null;
+        }
+
+        public void SetICC(McICCProfile argProfile)
+        {
+            m_IccSideCar = argProfile;
         }
     }
 }

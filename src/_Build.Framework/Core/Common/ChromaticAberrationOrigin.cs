@@ -1,0 +1,9 @@
+namespace GARTARO.C1.Common
+{
+    public enum ChromaticAberrationOrigin
+    {
+        None,
+        FromLensDB,
+        Custom
+    }
+}

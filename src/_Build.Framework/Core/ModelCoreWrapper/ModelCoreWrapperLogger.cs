@@ -1,0 +1,6 @@
+namespace GARTARO.ModelCoreWrapper
+{
+    internal static class ModelCoreWrapperLogger
+    {
+    }
+}
