@@ -13,6 +13,14 @@ namespace GARTARO.ModelCoreWrapper
     /// </summary>
     internal static unsafe class MarshallingHelper
     {
+        /// <summary>
+        /// The native value as it is: bool, int, float and enums need no conversion
+        /// </summary>
+        internal static T ReadNativeValue<T>(T* argValue) where T : unmanaged
+        {
+            return *argValue;
+        }
+
         internal static PointF McPoint2PointFloat(McPoint* argPoint)
         {
             return new PointF(argPoint->x, argPoint->y);

@@ -36,12 +36,7 @@ namespace GARTARO.ModelCoreWrapper
         [return: MarshalAs(UnmanagedType.U1)]
         private bool TryGetNativeValue<T>(int argProperty, out T argOutValue) where T : unmanaged
         {
-            return TryGetNativeValue<T, T>(argProperty, out argOutValue, &ReadNativeValue<T>);
-        }
-
-        private static T ReadNativeValue<T>(T* argValue) where T : unmanaged
-        {
-            return *argValue;
+            return TryGetNativeValue<T, T>(argProperty, out argOutValue, &MarshallingHelper.ReadNativeValue<T>);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
