@@ -1,4 +1,6 @@
 using System;
+using System.Threading;
+using System.Threading.Tasks;
 using GARTARO.ModelCore;
 using Xunit;
 using Object = GARTARO.ModelCore.Object;
@@ -94,6 +96,43 @@ namespace GARTARO.ModelCoreWrapper.Tests
             Assert.Equal(11, value);
             Assert.Equal(-1, list.IndexOfItem(first));
             Assert.False(first.TryGetInt(5, out _));
+        }
+
+        [Fact]
+        public void DeleteLayer_WhileAnotherThreadReadsTheLastLayer_ReadsItRight()
+        {
+            for (int round = 0; round < 10; round++)
+            {
+                Object* localNative = List(1000);
+                Object* styleNative = List(1000);
+                local_adjustments_setLocalAdjLayerKey(LocalLayer(localNative, 999), (LocalAdjLayerKey)5, 7);
+                local_adjustments_setAdjLayerKey(VariantLayer(styleNative, 999), (AdjLayerKey)5, 7);
+                var localList = new McLocalAdjustmentsList(localNative);
+                var styleList = new McStyleList(styleNative);
+                McLocalAdjustmentsLayer localLast = localList.GetItem(999);
+                McVariantLayer styleLast = styleList.GetItem(999);
+                bool deleting = true;
+                var reading = new ManualResetEventSlim();
+                Task reader = Task.Run(() =>
+                {
+                    reading.Set();
+                    while (Volatile.Read(ref deleting))
+                    {
+                        Assert.True(localLast.TryGetInt(5, out int localValue) && localValue == 7);
+                        Assert.True(styleLast.TryGetInt(5, out int styleValue) && styleValue == 7);
+                    }
+                });
+
+                reading.Wait();
+                for (int i = 0; i < 999; i++)
+                {
+                    localList.DeleteLayer(0);
+                    styleList.DeleteLayer(0);
+                }
+
+                Volatile.Write(ref deleting, false);
+                reader.Wait();
+            }
         }
     }
 }

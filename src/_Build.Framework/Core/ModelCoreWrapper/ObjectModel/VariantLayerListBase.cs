@@ -21,8 +21,11 @@ namespace GARTARO.ModelCoreWrapper
 
         internal override GARTARO.ModelCore.Object* GetMcRepresentation(GARTARO.ModelCore.Object* argObject, McBaseWrapperObj argChild)
         {
-            int index = IndexOfItem((McVariantLayer)argChild);
-            return index < 0 ? null : object_getChild(argObject, index);
+            lock (m_parents)//held until the child is fetched: a delete in between would shift the index
+            {
+                int index = IndexOfItem((McVariantLayer)argChild);
+                return index < 0 ? null : object_getChild(argObject, index);
+            }
         }
 
         internal override void SetMcRepresentation(McBaseWrapperObj argChild, GARTARO.ModelCore.Object* argNewVal)
